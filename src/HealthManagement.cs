@@ -17,7 +17,7 @@ public class HealthManagement : MonoBehaviour
     {
         // Each life counts 20%: 5 lives show 100%, 0 show 0%.
         text.GetComponent<TextMesh>().text = lives * 20 + "%";
-        if (lives < 0)
+        if (lives <= 0)
         {
             GameOver();
         }
