@@ -1,0 +1,15 @@
+// The start: the scene, then a frame a command-line word.
+using UnityEngine;
+
+var health = new HealthManagement { text = new GameObject { component = new TextMesh() } };
+var cube = new NewBehaviourScript { Cubo = new GameObject { name = "Cubo" } };
+health.SendMessage("Start");
+cube.SendMessage("Start");
+foreach (var word in args)
+{
+    if (word == "hit")
+        health.SendMessage("OnTriggerEnter", new Collider());
+    OVRInput.Down = word == "two" ? OVRInput.Button.Two : null;
+    health.SendMessage("Update");
+    cube.SendMessage("Update");
+}
