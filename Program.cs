@@ -1,4 +1,3 @@
-// The start: the scene, then a frame a command-line word.
 using UnityEngine;
 
 var health = new HealthManagement { text = new GameObject { component = new TextMesh() } };
@@ -10,6 +9,7 @@ foreach (var word in args)
     if (word == "hit")
         health.SendMessage("OnTriggerEnter", new Collider());
     OVRInput.Down = word == "two" ? OVRInput.Button.Two : null;
-    health.SendMessage("Update");
+    if (health.enabled)
+        health.SendMessage("Update");
     cube.SendMessage("Update");
 }

@@ -20,6 +20,7 @@ public class HealthManagement : MonoBehaviour
         if (lives <= 0)
         {
             GameOver();
+            enabled = false;
         }
     }
 

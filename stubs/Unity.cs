@@ -21,6 +21,7 @@ namespace UnityEngine
 
     public class MonoBehaviour
     {
+        public bool enabled = true;
         public static void print(object message) => Console.WriteLine(message);
         public void SendMessage(string methodName, params object[] value) =>
             GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, value);
